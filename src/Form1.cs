@@ -1,4 +1,6 @@
+using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace GradoMaker_V2
@@ -228,6 +230,280 @@ namespace GradoMaker_V2
         public Form1()
         {
             InitializeComponent();
+        }
+
+        [DebuggerStepThrough]
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            _TabPage4 = new TabPage { Text = "TabPage4" };
+            _TabPage3 = new TabPage { Text = "TabPage3" };
+            _Button45 = new Button { Text = "Button45" };
+            _Button44 = new Button { Text = "Button44" };
+            _Button30 = new Button { Text = "Button30" };
+            _Button29 = new Button { Text = "Button29" };
+            _Button28 = new Button { Text = "Button28" };
+            _Button27 = new Button { Text = "Button27" };
+            _Button26 = new Button { Text = "Button26" };
+            _Button25 = new Button { Text = "Button25" };
+            _Button24 = new Button { Text = "Button24" };
+            _Button23 = new Button { Text = "Button23" };
+            _Button22 = new Button { Text = "Button22" };
+            _Button21 = new Button { Text = "Button21" };
+            _Button20 = new Button { Text = "Button20" };
+            _Button19 = new Button { Text = "Button19" };
+            _TabPage2 = new TabPage { Text = "TabPage2" };
+            _Button46 = new Button { Text = "Button46" };
+            _Button36 = new Button { Text = "Button36" };
+            _Button37 = new Button { Text = "Button37" };
+            _Button35 = new Button { Text = "Button35" };
+            _Button34 = new Button { Text = "Button34" };
+            _Button33 = new Button { Text = "Button33" };
+            _Button32 = new Button { Text = "Button32" };
+            _TabPage1 = new TabPage { Text = "TabPage1" };
+            _Button52 = new Button { Text = "Button52" };
+            _Button31 = new Button { Text = "Button31" };
+            _Button18 = new Button { Text = "Button18" };
+            _Button17 = new Button { Text = "Button17" };
+            _Button16 = new Button { Text = "Button16" };
+            _Button15 = new Button { Text = "Button15" };
+            _Button14 = new Button { Text = "Button14" };
+            _Button13 = new Button { Text = "Button13" };
+            _Button12 = new Button { Text = "Button12" };
+            _Button11 = new Button { Text = "Button11" };
+            _Button7 = new Button { Text = "Button7" };
+            _Button8 = new Button { Text = "Button8" };
+            _Button9 = new Button { Text = "Button9" };
+            _Button10 = new Button { Text = "Button10" };
+            _Button6 = new Button { Text = "Button6" };
+            _Button5 = new Button { Text = "Button5" };
+            _Button4 = new Button { Text = "Button4" };
+            _Button3 = new Button { Text = "Button3" };
+            _Button2 = new Button { Text = "Button2" };
+            _Button1 = new Button { Text = "Button1" };
+            _TextBox1 = new TextBox();
+            _TabControl1 = new TabControl { Dock = DockStyle.Fill };
+            _TabControl2 = new TabControl { Dock = DockStyle.Fill };
+            _TabPage6 = new TabPage { Text = "TabPage6" };
+            _TabPage7 = new TabPage { Text = "TabPage7" };
+            _TabPage8 = new TabPage { Text = "TabPage8" };
+            _TabPage9 = new TabPage { Text = "TabPage9" };
+            _TabPage10 = new TabPage { Text = "TabPage10" };
+            _TabPage11 = new TabPage { Text = "TabPage11" };
+            _TabPage12 = new TabPage { Text = "TabPage12" };
+            _TabPage13 = new TabPage { Text = "TabPage13" };
+            _TabPage14 = new TabPage { Text = "TabPage14" };
+            _Button60 = new Button { Text = "Button60" };
+            _Button59 = new Button { Text = "Button59" };
+            _Button58 = new Button { Text = "Button58" };
+            _Button57 = new Button { Text = "Button57" };
+            _Button56 = new Button { Text = "Button56" };
+            _Button55 = new Button { Text = "Button55" };
+            _Button54 = new Button { Text = "Button54" };
+            _Button65 = new Button { Text = "Button65" };
+            _Button64 = new Button { Text = "Button64" };
+            _Button63 = new Button { Text = "Button63" };
+            _Button62 = new Button { Text = "Button62" };
+            _Button61 = new Button { Text = "Button61" };
+            _Button67 = new Button { Text = "Button67" };
+            _Button66 = new Button { Text = "Button66" };
+            _Button47 = new Button { Text = "Button47" };
+            _Button43 = new Button { Text = "Button43" };
+            _Button42 = new Button { Text = "Button42" };
+            _Button41 = new Button { Text = "Button41" };
+            _Button40 = new Button { Text = "Button40" };
+            _Button39 = new Button { Text = "Button39" };
+            _Button38 = new Button { Text = "Button38" };
+            _Button48 = new Button { Text = "Button48" };
+            _Button49 = new Button { Text = "Button49" };
+            _Button51 = new Button { Text = "Button51" };
+            _Button50 = new Button { Text = "Button50" };
+            _Button69 = new Button { Text = "Button69" };
+            _Button68 = new Button { Text = "Button68" };
+            _Button53 = new Button { Text = "Button53" };
+            _Button74 = new Button { Text = "Button74" };
+            _Button73 = new Button { Text = "Button73" };
+            _Button72 = new Button { Text = "Button72" };
+            _Button71 = new Button { Text = "Button71" };
+            _Button70 = new Button { Text = "Button70" };
+            _Button78 = new Button { Text = "Button78" };
+            _Button77 = new Button { Text = "Button77" };
+            _Button76 = new Button { Text = "Button76" };
+            _Button75 = new Button { Text = "Button75" };
+            _Button82 = new Button { Text = "Button82" };
+            _Button81 = new Button { Text = "Button81" };
+            _Button80 = new Button { Text = "Button80" };
+            _Button79 = new Button { Text = "Button79" };
+            _Button85 = new Button { Text = "Button85" };
+            _Button84 = new Button { Text = "Button84" };
+            _Button83 = new Button { Text = "Button83" };
+            _Button87 = new Button { Text = "Button87" };
+            _Button86 = new Button { Text = "Button86" };
+            _CheckBox4 = new CheckBox { Text = "CheckBox4" };
+            _CheckBox3 = new CheckBox { Text = "CheckBox3" };
+            _CheckBox2 = new CheckBox { Text = "CheckBox2" };
+            _CheckBox1 = new CheckBox { Text = "CheckBox1" };
+            _CheckBox5 = new CheckBox { Text = "CheckBox5" };
+            _CheckBox6 = new CheckBox { Text = "CheckBox6" };
+            _CheckBox7 = new CheckBox { Text = "CheckBox7" };
+            _CheckBox8 = new CheckBox { Text = "CheckBox8" };
+            _CheckBox9 = new CheckBox { Text = "CheckBox9" };
+            _CheckBox10 = new CheckBox { Text = "CheckBox10" };
+            _CheckBox11 = new CheckBox { Text = "CheckBox11" };
+            _CheckBox12 = new CheckBox { Text = "CheckBox12" };
+            _CheckBox13 = new CheckBox { Text = "CheckBox13" };
+            _CheckBox14 = new CheckBox { Text = "CheckBox14" };
+            _CheckBox15 = new CheckBox { Text = "CheckBox15" };
+            _CheckBox16 = new CheckBox { Text = "CheckBox16" };
+            _CheckBox17 = new CheckBox { Text = "CheckBox17" };
+            _CheckBox18 = new CheckBox { Text = "CheckBox18" };
+            _CheckBox19 = new CheckBox { Text = "CheckBox19" };
+            _Button91 = new Button { Text = "Button91" };
+            _Button90 = new Button { Text = "Button90" };
+            _Button89 = new Button { Text = "Button89" };
+            _Button88 = new Button { Text = "Button88" };
+            _Button93 = new Button { Text = "Button93" };
+            _Button92 = new Button { Text = "Button92" };
+            _Button94 = new Button { Text = "Button94" };
+            _Button95 = new Button { Text = "Button95" };
+            _Panel1 = new Panel { AutoSize = true };
+            _Button100 = new Button { Text = "Button100" };
+            _Button101 = new Button { Text = "Button101" };
+            _Button102 = new Button { Text = "Button102" };
+            _Button104 = new Button { Text = "Button104" };
+            _Button105 = new Button { Text = "Button105" };
+            _TabPage15 = new TabPage { Text = "TabPage15" };
+            _TabPage16 = new TabPage { Text = "TabPage16" };
+            _Button121 = new Button { Text = "Button121" };
+            _Button120 = new Button { Text = "Button120" };
+            _Button119 = new Button { Text = "Button119" };
+            _Button118 = new Button { Text = "Button118" };
+            _Button117 = new Button { Text = "Button117" };
+            _Button116 = new Button { Text = "Button116" };
+            _Button115 = new Button { Text = "Button115" };
+            _Button114 = new Button { Text = "Button114" };
+            _Button113 = new Button { Text = "Button113" };
+            _Button112 = new Button { Text = "Button112" };
+            _Button111 = new Button { Text = "Button111" };
+            _Button110 = new Button { Text = "Button110" };
+            _Button109 = new Button { Text = "Button109" };
+            _Button108 = new Button { Text = "Button108" };
+            _Button107 = new Button { Text = "Button107" };
+            _Button106 = new Button { Text = "Button106" };
+            _Button127 = new Button { Text = "Button127" };
+            _Button126 = new Button { Text = "Button126" };
+            _Button125 = new Button { Text = "Button125" };
+            _Button124 = new Button { Text = "Button124" };
+            _Button123 = new Button { Text = "Button123" };
+            _Button122 = new Button { Text = "Button122" };
+            _Button128 = new Button { Text = "Button128" };
+            _Button129 = new Button { Text = "Button129" };
+            _Button130 = new Button { Text = "Button130" };
+            _Button131 = new Button { Text = "Button131" };
+            _Button132 = new Button { Text = "Button132" };
+            _Button133 = new Button { Text = "Button133" };
+            _TabPage17 = new TabPage { Text = "TabPage17" };
+            _TextBox7 = new TextBox();
+            _TextBox6 = new TextBox();
+            _TextBox5 = new TextBox();
+            _TextBox4 = new TextBox();
+            _Button134 = new Button { Text = "Button134" };
+            _SaveFileDialog1 = new SaveFileDialog();
+            _TextBox11 = new TextBox();
+            _TextBox10 = new TextBox();
+            _TextBox9 = new TextBox();
+            _TextBox8 = new TextBox();
+            _Label4 = new Label { Text = "Label4" };
+            _Label3 = new Label { Text = "Label3" };
+            _TextBox13 = new TextBox();
+            _TextBox12 = new TextBox();
+            _Button135 = new Button { Text = "Button135" };
+            _SaveFileDialog2 = new SaveFileDialog();
+            _Button136 = new Button { Text = "Button136" };
+            _Button137 = new Button { Text = "Button137" };
+            _SaveFileDialog3 = new SaveFileDialog();
+            _Button138 = new Button { Text = "Button138" };
+            _Button140 = new Button { Text = "Button140" };
+            _Button139 = new Button { Text = "Button139" };
+            _TabPage18 = new TabPage { Text = "TabPage18" };
+            _Label5 = new Label { Text = "Label5" };
+            _Button103 = new Button { Text = "Button103" };
+            _TextBox14 = new TextBox();
+            _Label2 = new Label { Text = "Label2" };
+            _Button97 = new Button { Text = "Button97" };
+            _TextBox3 = new TextBox();
+            _Label7 = new Label { Text = "Label7" };
+            _Button99 = new Button { Text = "Button99" };
+            _TextBox16 = new TextBox();
+            _Label6 = new Label { Text = "Label6" };
+            _Button98 = new Button { Text = "Button98" };
+            _TextBox15 = new TextBox();
+            _Label1 = new Label { Text = "Label1" };
+            _Button96 = new Button { Text = "Button96" };
+            _TextBox2 = new TextBox();
+            _Label8 = new Label { Text = "Label8" };
+            _Button143 = new Button { Text = "Button143" };
+            _Button142 = new Button { Text = "Button142" };
+            _Button141 = new Button { Text = "Button141" };
+            _Button144 = new Button { Text = "Button144" };
+            _Label11 = new Label { Text = "Label11" };
+            _Label10 = new Label { Text = "Label10" };
+            _Label9 = new Label { Text = "Label9" };
+            _Button145 = new Button { Text = "Button145" };
+            _Label12 = new Label { Text = "Label12" };
+            _Label13 = new Label { Text = "Label13" };
+            Controls.Add(_TabControl1);
+            _TabControl1.Controls.AddRange(new Control[] { _TabPage1, _TabPage2, _TabPage3, _TabPage4 });
+            _TabPage4.Controls.Add(_TabControl2);
+            _TabControl2.Controls.AddRange(new Control[] { _TabPage6, _TabPage7, _TabPage8, _TabPage9, _TabPage10,
+                _TabPage11, _TabPage12, _TabPage13, _TabPage14, _TabPage15, _TabPage16, _TabPage17, _TabPage18 });
+            _TabPage3.Controls.AddRange(new Control[] { _Button45, _Button44, _Button30, _Button29, _Button28,
+                _Button27, _Button26, _Button25, _Button24, _Button23, _Button22, _Button21, _Button20, _Button19 });
+            _TabPage2.Controls.AddRange(new Control[] { _Button46, _Button36, _Button37, _Button35, _Button34,
+                _Button33, _Button32 });
+            _TabPage1.Controls.AddRange(new Control[] { _Button52, _Button31, _Button18, _Button17, _Button16,
+                _Button15, _Button14, _Button13, _Button12, _Button11, _Button7, _Button8, _Button9, _Button10,
+                _Button6, _Button5, _Button4, _Button3, _Button2, _Button1, _TextBox1 });
+            _TabPage14.Controls.AddRange(new Control[] { _Button60, _Button59, _Button58, _Button57, _Button56,
+                _Button55, _Button54, _Button65, _Button64, _Button63, _Button62, _Button61, _Button67, _Button66,
+                _Button47, _Button43, _Button42, _Button41, _Button40, _Button39, _Button38, _Button48, _Button49,
+                _Button51, _Button50, _Button69, _Button68, _Button53, _Button74, _Button73, _Button72, _Button71,
+                _Button70, _Button78, _Button77, _Button76, _Button75, _Button82, _Button81, _Button80, _Button79,
+                _Button85, _Button84, _Button83, _Button87, _Button86, _CheckBox4, _CheckBox3, _CheckBox2, _CheckBox1,
+                _CheckBox5, _CheckBox6, _CheckBox7, _CheckBox8, _CheckBox9, _CheckBox10, _CheckBox11, _CheckBox12,
+                _CheckBox13, _CheckBox14, _CheckBox15, _CheckBox16, _CheckBox17, _CheckBox18, _CheckBox19, _Button91,
+                _Button90, _Button89, _Button88, _Button93, _Button92, _Button94, _Button95, _Panel1 });
+            _Panel1.Controls.AddRange(new Control[] { _Button100, _Button101, _Button102, _Button104, _Button105 });
+            _TabPage16.Controls.AddRange(new Control[] { _Button121, _Button120, _Button119, _Button118, _Button117,
+                _Button116, _Button115, _Button114, _Button113, _Button112, _Button111, _Button110, _Button109,
+                _Button108, _Button107, _Button106, _Button127, _Button126, _Button125, _Button124, _Button123,
+                _Button122, _Button128, _Button129, _Button130, _Button131, _Button132, _Button133 });
+            _TabPage17.Controls.AddRange(new Control[] { _TextBox7, _TextBox6, _TextBox5, _TextBox4, _Button134,
+                _TextBox11, _TextBox10, _TextBox9, _TextBox8, _Label4, _Label3, _TextBox13, _TextBox12, _Button135,
+                _Button136, _Button137, _Button138, _Button140, _Button139 });
+            _TabPage18.Controls.AddRange(new Control[] { _Label5, _Button103, _TextBox14, _Label2, _Button97, _TextBox3,
+                _Label7, _Button99, _TextBox16, _Label6, _Button98, _TextBox15, _Label1, _Button96, _TextBox2, _Label8,
+                _Button143, _Button142, _Button141, _Button144, _Label11, _Label10, _Label9, _Button145, _Label12,
+                _Label13 });
+            foreach (ScrollableControl page in new ScrollableControl[] { _TabPage1, _TabPage2, _TabPage3, _TabPage14, _Panel1,
+                _TabPage16, _TabPage17, _TabPage18 })
+            {
+                int x = 6, y = 6, bottom = 6;
+                foreach (Control control in page.Controls)
+                {
+                    if (x + control.Width > 760)
+                    {
+                        x = 6;
+                        y = bottom;
+                    }
+                    control.Location = new Point(x, y);
+                    x += control.Width + 6;
+                    bottom = Math.Max(bottom, y + control.Height + 6);
+                }
+                page.AutoScroll = true;
+            }
+            ClientSize = new Size(800, 600);
+            Text = "Form1";
         }
 
         [DebuggerNonUserCode]
